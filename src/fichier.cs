@@ -1,0 +1,1076 @@
+using Microsoft.VisualBasic;
+using System;
+using System.Windows.Forms;
+
+namespace IDFiles
+{
+    public partial class Fichier : Form
+    {
+        /// <summary>
+        /// This part of the partial form holds its control properties. Each setter that names a
+        /// handler keeps exactly one subscription of that handler on whatever control is currently
+        /// in the backing field. The getter only returns the field and takes no lock.
+        /// </summary>
+        internal virtual ToolStripMenuItem ExtraireLicôneDuFichierToolStripMenuItem
+        {
+            get
+            {
+                return _ExtraireLicôneDuFichierToolStripMenuItem;
+            }
+            // Synchronized on an instance member locks on the form instance itself, so two setters
+            // on this form never run at the same time. The getters are not covered by that lock.
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // A new delegate is built on each call. The removal below still works because two
+                // delegates compare equal when their target and method match.
+                EventHandler obj = ExtraireLicôneDuFichierToolStripMenuItem_Click;
+                // The old control is read before the field is overwritten, so the detach below
+                // acts on the control being replaced, not on the new one.
+                ToolStripMenuItem toolStripMenuItem = _ExtraireLicôneDuFichierToolStripMenuItem;
+                // The field is null on the first assignment and after null is assigned, and the
+                // event access would throw NullReferenceException there without this check.
+                if (toolStripMenuItem != null)
+                {
+                    // Without this detach, a replaced item would keep running this handler after
+                    // it has left the field.
+                    toolStripMenuItem.Click -= obj;
+                }
+                // The field changes only after the old item is detached. Swapping these two steps
+                // would detach from the new item and leave the old one subscribed.
+                _ExtraireLicôneDuFichierToolStripMenuItem = value;
+                toolStripMenuItem = _ExtraireLicôneDuFichierToolStripMenuItem;
+                // Assigning null leaves no subscription at all. Assigning the same item again
+                // detaches it and then reattaches it, so the handler still runs once per click,
+                // not twice.
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click += obj;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same detach-then-attach rule as above, here for
+        /// CopierLicôneDansLePressePapierToolStripMenuItem_Click.
+        /// </summary>
+        internal virtual ToolStripMenuItem CopierLicôneDansLePressePapierToolStripMenuItem
+        {
+            get
+            {
+                return _CopierLicôneDansLePressePapierToolStripMenuItem;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = CopierLicôneDansLePressePapierToolStripMenuItem_Click;
+                ToolStripMenuItem toolStripMenuItem = _CopierLicôneDansLePressePapierToolStripMenuItem;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click -= obj;
+                }
+                _CopierLicôneDansLePressePapierToolStripMenuItem = value;
+                toolStripMenuItem = _CopierLicôneDansLePressePapierToolStripMenuItem;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click += obj;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same rule, here for CopierLicôneDuFichierToolStripMenuItem_Click. Its handler differs
+        /// from the one on the clipboard item above even though the names are close.
+        /// </summary>
+        internal virtual ToolStripMenuItem CopierLicôneDuFichierToolStripMenuItem
+        {
+            get
+            {
+                return _CopierLicôneDuFichierToolStripMenuItem;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = CopierLicôneDuFichierToolStripMenuItem_Click;
+                ToolStripMenuItem toolStripMenuItem = _CopierLicôneDuFichierToolStripMenuItem;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click -= obj;
+                }
+                _CopierLicôneDuFichierToolStripMenuItem = value;
+                toolStripMenuItem = _CopierLicôneDuFichierToolStripMenuItem;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click += obj;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is a plain store with no event wired. Replacing the strip here attaches nothing to
+        /// it and removes nothing from it.
+        /// </summary>
+        internal virtual ContextMenuStrip ContextMenuStrip3
+        {
+            get
+            {
+                return _ContextMenuStrip3;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _ContextMenuStrip3 = value;
+            }
+        }
+
+        /// <summary>
+        /// Same rule for ToolStripMenuItem2_Click. The handler is fixed by this setter, not by the
+        /// item's text, so renumbering items means keeping each property paired with its handler.
+        /// </summary>
+        internal virtual ToolStripMenuItem ToolStripMenuItem2
+        {
+            get
+            {
+                return _ToolStripMenuItem2;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = ToolStripMenuItem2_Click;
+                ToolStripMenuItem toolStripMenuItem = _ToolStripMenuItem2;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click -= obj;
+                }
+                _ToolStripMenuItem2 = value;
+                toolStripMenuItem = _ToolStripMenuItem2;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click += obj;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same rule for ToolStripMenuItem3_Click.
+        /// </summary>
+        internal virtual ToolStripMenuItem ToolStripMenuItem3
+        {
+            get
+            {
+                return _ToolStripMenuItem3;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = ToolStripMenuItem3_Click;
+                ToolStripMenuItem toolStripMenuItem = _ToolStripMenuItem3;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click -= obj;
+                }
+                _ToolStripMenuItem3 = value;
+                toolStripMenuItem = _ToolStripMenuItem3;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click += obj;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is a plain store with no event wired.
+        /// </summary>
+        internal virtual ContextMenuStrip ContextMenuStrip4
+        {
+            get
+            {
+                return _ContextMenuStrip4;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _ContextMenuStrip4 = value;
+            }
+        }
+
+        /// <summary>
+        /// Same rule for ToolStripMenuItem4_Click.
+        /// </summary>
+        internal virtual ToolStripMenuItem ToolStripMenuItem4
+        {
+            get
+            {
+                return _ToolStripMenuItem4;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = ToolStripMenuItem4_Click;
+                ToolStripMenuItem toolStripMenuItem = _ToolStripMenuItem4;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click -= obj;
+                }
+                _ToolStripMenuItem4 = value;
+                toolStripMenuItem = _ToolStripMenuItem4;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click += obj;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same rule for ToolStripMenuItem5_Click.
+        /// </summary>
+        internal virtual ToolStripMenuItem ToolStripMenuItem5
+        {
+            get
+            {
+                return _ToolStripMenuItem5;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = ToolStripMenuItem5_Click;
+                ToolStripMenuItem toolStripMenuItem = _ToolStripMenuItem5;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click -= obj;
+                }
+                _ToolStripMenuItem5 = value;
+                toolStripMenuItem = _ToolStripMenuItem5;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click += obj;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Two handlers are tied to this one text box. Both are detached from the old box and
+        /// attached to the new one in the same step, so they always follow the same control and
+        /// neither is added twice.
+        /// </summary>
+        internal virtual TextBox TextBox1
+        {
+            get
+            {
+                return _TextBox1;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // Click and TextChanged get separate delegates. Removing only one of them would
+                // leave the other running on a replaced box.
+                EventHandler obj = TextBox1_Click;
+                EventHandler value2 = TextBox1_TextChanged;
+                TextBox textBox = _TextBox1;
+                if (textBox != null)
+                {
+                    textBox.Click -= obj;
+                    textBox.TextChanged -= value2;
+                }
+                _TextBox1 = value;
+                textBox = _TextBox1;
+                if (textBox != null)
+                {
+                    textBox.Click += obj;
+                    textBox.TextChanged += value2;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same rule for ToolStripMenuItem6_Click.
+        /// </summary>
+        internal virtual ToolStripMenuItem ToolStripMenuItem6
+        {
+            get
+            {
+                return _ToolStripMenuItem6;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = ToolStripMenuItem6_Click;
+                ToolStripMenuItem toolStripMenuItem = _ToolStripMenuItem6;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click -= obj;
+                }
+                _ToolStripMenuItem6 = value;
+                toolStripMenuItem = _ToolStripMenuItem6;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click += obj;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same rule for ToolStripMenuItem8_Click. The properties are not declared in numeric
+        /// order, so look each one up by name.
+        /// </summary>
+        internal virtual ToolStripMenuItem ToolStripMenuItem8
+        {
+            get
+            {
+                return _ToolStripMenuItem8;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = ToolStripMenuItem8_Click;
+                ToolStripMenuItem toolStripMenuItem = _ToolStripMenuItem8;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click -= obj;
+                }
+                _ToolStripMenuItem8 = value;
+                toolStripMenuItem = _ToolStripMenuItem8;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click += obj;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same rule for ToolStripMenuItem7_Click.
+        /// </summary>
+        internal virtual ToolStripMenuItem ToolStripMenuItem7
+        {
+            get
+            {
+                return _ToolStripMenuItem7;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = ToolStripMenuItem7_Click;
+                ToolStripMenuItem toolStripMenuItem = _ToolStripMenuItem7;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click -= obj;
+                }
+                _ToolStripMenuItem7 = value;
+                toolStripMenuItem = _ToolStripMenuItem7;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click += obj;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same rule for RenommerLeFichierToolStripMenuItem_Click.
+        /// </summary>
+        internal virtual ToolStripMenuItem RenommerLeFichierToolStripMenuItem
+        {
+            get
+            {
+                return _RenommerLeFichierToolStripMenuItem;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = RenommerLeFichierToolStripMenuItem_Click;
+                ToolStripMenuItem toolStripMenuItem = _RenommerLeFichierToolStripMenuItem;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click -= obj;
+                }
+                _RenommerLeFichierToolStripMenuItem = value;
+                toolStripMenuItem = _RenommerLeFichierToolStripMenuItem;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click += obj;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is a plain store with no event wired.
+        /// </summary>
+        internal virtual ContextMenuStrip ContextMenuStrip5
+        {
+            get
+            {
+                return _ContextMenuStrip5;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _ContextMenuStrip5 = value;
+            }
+        }
+
+        /// <summary>
+        /// Same rule for ToolStripMenuItem9_Click.
+        /// </summary>
+        internal virtual ToolStripMenuItem ToolStripMenuItem9
+        {
+            get
+            {
+                return _ToolStripMenuItem9;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = ToolStripMenuItem9_Click;
+                ToolStripMenuItem toolStripMenuItem = _ToolStripMenuItem9;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click -= obj;
+                }
+                _ToolStripMenuItem9 = value;
+                toolStripMenuItem = _ToolStripMenuItem9;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click += obj;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same rule for ToolStripMenuItem10_Click.
+        /// </summary>
+        internal virtual ToolStripMenuItem ToolStripMenuItem10
+        {
+            get
+            {
+                return _ToolStripMenuItem10;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = ToolStripMenuItem10_Click;
+                ToolStripMenuItem toolStripMenuItem = _ToolStripMenuItem10;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click -= obj;
+                }
+                _ToolStripMenuItem10 = value;
+                toolStripMenuItem = _ToolStripMenuItem10;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click += obj;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same rule applied to a label's Click event, using ITalk_Label53_Click.
+        /// </summary>
+        internal virtual iTalk.ITalk_Label ITalk_Label53
+        {
+            get
+            {
+                return _ITalk_Label53;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = ITalk_Label53_Click;
+                iTalk.ITalk_Label iTalk_Label = _ITalk_Label53;
+                if (iTalk_Label != null)
+                {
+                    iTalk_Label.Click -= obj;
+                }
+                _ITalk_Label53 = value;
+                iTalk_Label = _ITalk_Label53;
+                if (iTalk_Label != null)
+                {
+                    iTalk_Label.Click += obj;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is a plain store with no event wired.
+        /// </summary>
+        internal virtual ContextMenuStrip ContextMenuStrip6
+        {
+            get
+            {
+                return _ContextMenuStrip6;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _ContextMenuStrip6 = value;
+            }
+        }
+
+        /// <summary>
+        /// Same rule for AjouterDesTagsToolStripMenuItem_Click.
+        /// </summary>
+        internal virtual ToolStripMenuItem AjouterDesTagsToolStripMenuItem
+        {
+            get
+            {
+                return _AjouterDesTagsToolStripMenuItem;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = AjouterDesTagsToolStripMenuItem_Click;
+                ToolStripMenuItem toolStripMenuItem = _AjouterDesTagsToolStripMenuItem;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click -= obj;
+                }
+                _AjouterDesTagsToolStripMenuItem = value;
+                toolStripMenuItem = _AjouterDesTagsToolStripMenuItem;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click += obj;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This setter stores the item only. No click handler is attached here, so nothing in this
+        /// property reacts when the item is clicked.
+        /// </summary>
+        internal virtual ToolStripMenuItem ModifierDesTagsToolStripMenuItem
+        {
+            get
+            {
+                return _ModifierDesTagsToolStripMenuItem;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _ModifierDesTagsToolStripMenuItem = value;
+            }
+        }
+
+        /// <summary>
+        /// This is a plain store with no event wired.
+        /// </summary>
+        internal virtual ContextMenuStrip ContextMenuStrip7
+        {
+            get
+            {
+                return _ContextMenuStrip7;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _ContextMenuStrip7 = value;
+            }
+        }
+
+        /// <summary>
+        /// Same rule for ToolStripMenuItem11_Click.
+        /// </summary>
+        internal virtual ToolStripMenuItem ToolStripMenuItem11
+        {
+            get
+            {
+                return _ToolStripMenuItem11;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = ToolStripMenuItem11_Click;
+                ToolStripMenuItem toolStripMenuItem = _ToolStripMenuItem11;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click -= obj;
+                }
+                _ToolStripMenuItem11 = value;
+                toolStripMenuItem = _ToolStripMenuItem11;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click += obj;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same rule for ToolStripMenuItem13_Click.
+        /// </summary>
+        internal virtual ToolStripMenuItem ToolStripMenuItem13
+        {
+            get
+            {
+                return _ToolStripMenuItem13;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = ToolStripMenuItem13_Click;
+                ToolStripMenuItem toolStripMenuItem = _ToolStripMenuItem13;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click -= obj;
+                }
+                _ToolStripMenuItem13 = value;
+                toolStripMenuItem = _ToolStripMenuItem13;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click += obj;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same rule for ToolStripMenuItem12_Click.
+        /// </summary>
+        internal virtual ToolStripMenuItem ToolStripMenuItem12
+        {
+            get
+            {
+                return _ToolStripMenuItem12;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = ToolStripMenuItem12_Click;
+                ToolStripMenuItem toolStripMenuItem = _ToolStripMenuItem12;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click -= obj;
+                }
+                _ToolStripMenuItem12 = value;
+                toolStripMenuItem = _ToolStripMenuItem12;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click += obj;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same rule for CopierLeLienPermanentVirusTotalToolStripMenuItem_Click.
+        /// </summary>
+        internal virtual ToolStripMenuItem CopierLeLienPermanentVirusTotalToolStripMenuItem
+        {
+            get
+            {
+                return _CopierLeLienPermanentVirusTotalToolStripMenuItem;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = CopierLeLienPermanentVirusTotalToolStripMenuItem_Click;
+                ToolStripMenuItem toolStripMenuItem = _CopierLeLienPermanentVirusTotalToolStripMenuItem;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click -= obj;
+                }
+                _CopierLeLienPermanentVirusTotalToolStripMenuItem = value;
+                toolStripMenuItem = _CopierLeLienPermanentVirusTotalToolStripMenuItem;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click += obj;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The list is wired on DoubleClick only, so a single click runs no handler from this
+        /// property. The detach-then-attach rule still keeps one subscription per list.
+        /// </summary>
+        internal virtual ListBox ListOptionFile
+        {
+            get
+            {
+                return _ListOptionFile;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // The list's DoubleClick has the plain EventHandler signature, the same as Click,
+                // so only the event name differs from the menu items.
+                EventHandler obj = ListOptionFile_DoubleClick;
+                ListBox listBox = _ListOptionFile;
+                if (listBox != null)
+                {
+                    listBox.DoubleClick -= obj;
+                }
+                _ListOptionFile = value;
+                listBox = _ListOptionFile;
+                if (listBox != null)
+                {
+                    listBox.DoubleClick += obj;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is a plain store with no event wired.
+        /// </summary>
+        internal virtual iTalk.ITalk_Label ITalk_Label55
+        {
+            get
+            {
+                return _ITalk_Label55;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _ITalk_Label55 = value;
+            }
+        }
+
+        /// <summary>
+        /// This is a plain store. The tab pages below are kept in their own fields, and this setter
+        /// does not add them to the control or remove them from it.
+        /// </summary>
+        internal virtual TabControl TabControl1
+        {
+            get
+            {
+                return _TabControl1;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _TabControl1 = value;
+            }
+        }
+
+        /// <summary>
+        /// This is a plain store. Replacing the page here does not change which pages the tab
+        /// control shows.
+        /// </summary>
+        internal virtual TabPage TabPage1
+        {
+            get
+            {
+                return _TabPage1;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _TabPage1 = value;
+            }
+        }
+
+        internal virtual TabPage TabPage2
+        {
+            get
+            {
+                return _TabPage2;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _TabPage2 = value;
+            }
+        }
+
+        internal virtual TabPage TabPage3
+        {
+            get
+            {
+                return _TabPage3;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _TabPage3 = value;
+            }
+        }
+
+        internal virtual TabPage TabPage4
+        {
+            get
+            {
+                return _TabPage4;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _TabPage4 = value;
+            }
+        }
+
+        /// <summary>
+        /// This is a plain store with no event wired, unlike PictureBox6 below.
+        /// </summary>
+        internal virtual PictureBox PictureBox1
+        {
+            get
+            {
+                return _PictureBox1;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _PictureBox1 = value;
+            }
+        }
+
+        internal virtual TabPage TabPage5
+        {
+            get
+            {
+                return _TabPage5;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _TabPage5 = value;
+            }
+        }
+
+        internal virtual iTalk.ITalk_Label ITalk_Label56
+        {
+            get
+            {
+                return _ITalk_Label56;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _ITalk_Label56 = value;
+            }
+        }
+
+        internal virtual iTalk.ITalk_Label ITalk_Label20
+        {
+            get
+            {
+                return _ITalk_Label20;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _ITalk_Label20 = value;
+            }
+        }
+
+        /// <summary>
+        /// Same detach-then-attach rule applied to a picture box's Click event, using
+        /// PictureBox6_Click.
+        /// </summary>
+        internal virtual PictureBox PictureBox6
+        {
+            get
+            {
+                return _PictureBox6;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = PictureBox6_Click;
+                PictureBox pictureBox = _PictureBox6;
+                if (pictureBox != null)
+                {
+                    pictureBox.Click -= obj;
+                }
+                _PictureBox6 = value;
+                pictureBox = _PictureBox6;
+                if (pictureBox != null)
+                {
+                    pictureBox.Click += obj;
+                }
+            }
+        }
+
+        internal virtual iTalk.ITalk_Label ITalk_Label6
+        {
+            get
+            {
+                return _ITalk_Label6;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _ITalk_Label6 = value;
+            }
+        }
+
+        internal virtual iTalk.ITalk_Label ITalk_Label54
+        {
+            get
+            {
+                return _ITalk_Label54;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _ITalk_Label54 = value;
+            }
+        }
+
+        internal virtual iTalk.ITalk_Label ITalk_Label51
+        {
+            get
+            {
+                return _ITalk_Label51;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _ITalk_Label51 = value;
+            }
+        }
+
+        internal virtual iTalk.ITalk_Label ITalk_Label50
+        {
+            get
+            {
+                return _ITalk_Label50;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _ITalk_Label50 = value;
+            }
+        }
+
+        /// <summary>
+        /// Two handlers, for DoubleClick and Click, are tied to this one label. Both move together
+        /// when the label is replaced.
+        /// </summary>
+        internal virtual iTalk.ITalk_Label ITalk_Label48
+        {
+            get
+            {
+                return _ITalk_Label48;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // Each event gets its own delegate. The unsubscribe block removes both delegates
+                // and the subscribe block adds both, so the label never keeps only one of them.
+                EventHandler obj = ITalk_Label48_DoubleClick;
+                EventHandler value2 = ITalk_Label48_Click;
+                iTalk.ITalk_Label iTalk_Label = _ITalk_Label48;
+                if (iTalk_Label != null)
+                {
+                    iTalk_Label.DoubleClick -= obj;
+                    iTalk_Label.Click -= value2;
+                }
+                _ITalk_Label48 = value;
+                iTalk_Label = _ITalk_Label48;
+                if (iTalk_Label != null)
+                {
+                    iTalk_Label.DoubleClick += obj;
+                    iTalk_Label.Click += value2;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same rule for ITalk_Label22_Click.
+        /// </summary>
+        internal virtual iTalk.ITalk_Label ITalk_Label22
+        {
+            get
+            {
+                return _ITalk_Label22;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = ITalk_Label22_Click;
+                iTalk.ITalk_Label iTalk_Label = _ITalk_Label22;
+                if (iTalk_Label != null)
+                {
+                    iTalk_Label.Click -= obj;
+                }
+                _ITalk_Label22 = value;
+                iTalk_Label = _ITalk_Label22;
+                if (iTalk_Label != null)
+                {
+                    iTalk_Label.Click += obj;
+                }
+            }
+        }
+
+        internal virtual iTalk.ITalk_Label ITalk_Label47
+        {
+            get
+            {
+                return _ITalk_Label47;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _ITalk_Label47 = value;
+            }
+        }
+
+        /// <summary>
+        /// Same rule for ITalk_Label4_Click.
+        /// </summary>
+        internal virtual iTalk.ITalk_Label ITalk_Label4
+        {
+            get
+            {
+                return _ITalk_Label4;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = ITalk_Label4_Click;
+                iTalk.ITalk_Label iTalk_Label = _ITalk_Label4;
+                if (iTalk_Label != null)
+                {
+                    iTalk_Label.Click -= obj;
+                }
+                _ITalk_Label4 = value;
+                iTalk_Label = _ITalk_Label4;
+                if (iTalk_Label != null)
+                {
+                    iTalk_Label.Click += obj;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This property uses LinkClicked rather than Click, so its handler must take
+        /// LinkLabelLinkClickedEventArgs. A plain EventHandler would not compile here.
+        /// </summary>
+        internal virtual iTalk.ITalk_LinkLabel ITalk_LinkLabel4
+        {
+            get
+            {
+                return _ITalk_LinkLabel4;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // The delegate type matches the LinkClicked event. The same null checks and
+                // detach-before-replace order apply as for the menu items.
+                LinkLabelLinkClickedEventHandler obj = ITalk_LinkLabel4_LinkClicked;
+                iTalk.ITalk_LinkLabel iTalk_LinkLabel = _ITalk_LinkLabel4;
+                if (iTalk_LinkLabel != null)
+                {
+                    iTalk_LinkLabel.LinkClicked -= obj;
+                }
+                _ITalk_LinkLabel4 = value;
+                iTalk_LinkLabel = _ITalk_LinkLabel4;
+                if (iTalk_LinkLabel != null)
+                {
+                    iTalk_LinkLabel.LinkClicked += obj;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is a plain store with no event wired.
+        /// </summary>
+        internal virtual iTalk.ITalk_Label ITalk_Label21
+        {
+            get
+            {
+                return _ITalk_Label21;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _ITalk_Label21 = value;
+            }
+        }
+    }
+
+}
