@@ -1071,6 +1071,242 @@ namespace IDFiles
                 _ITalk_Label21 = value;
             }
         }
+
+        private void PictureBox7_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PictureBox7_DragEnter(object sender, DragEventArgs e)
+        {
+        }
+
+        private void PictureBox7_DragLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void PictureBox7_DragDrop(object sender, DragEventArgs e)
+        {
+        }
+
+        private void PictureBox4_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ITalk_Label25_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PictureBox3_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ITalk_Label42_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PictureBox5_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ITalk_Label43_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ITalk_LinkLabel9_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        private void TextBox1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void TextBox1_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void CopierLeCheminCompletToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void CopierLeNomCompletToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void CopierHashFichierMD5ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void CopierLeContenueDuFichierToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ViderLaListeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ChangerLicôneDuFichierToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ExtraireLicôneDuFichierToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void CopierLicôneDansLePressePapierToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void CopierLicôneDuFichierToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ToolStripMenuItem3_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ITalk_LinkLabel4_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        private void PictureBox6_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ITalk_Label48_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ITalk_Label48_DoubleClick(object sender, EventArgs e)
+        {
+        }
+
+        private void ToolStripMenuItem4_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ToolStripMenuItem5_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ToolStripMenuItem6_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ToolStripMenuItem7_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ToolStripMenuItem8_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void RenommerLeFichierToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ITalk_Label22_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ITalk_Label4_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ToolStripMenuItem9_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ToolStripMenuItem10_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ITalk_Label53_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void AjouterDesTagsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ListOptionFile_DoubleClick(object sender, EventArgs e)
+        {
+        }
+
+        private void ITalk_Label46_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PictureBox9_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PictureBox10_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PictureBox11_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ITalk_LinkLabel12_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        private void ITalk_LinkLabel13_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        private void ITalk_LinkLabel14_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        private void PictureBox2_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ITalk_LinkLabel16_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        private void ToolStripMenuItem11_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ToolStripMenuItem13_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ToolStripMenuItem12_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void CopierLeLienPermanentVirusTotalToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PictureBox14_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ITalk_Label52_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void TextBox2_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void TextBox2_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void Label1_Click(object sender, EventArgs e)
+        {
+        }
     }
 
 }
