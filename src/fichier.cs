@@ -1,5 +1,11 @@
 using Microsoft.VisualBasic;
 using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace IDFiles
@@ -1072,28 +1078,232 @@ namespace IDFiles
             }
         }
 
+        // Icône affichée et utilisée par le menu de l'icône
+        private Icon Icone;
+
+        internal void ChargerFichier(string chemin)
+        {
+            try
+            {
+                FileInfo info = new FileInfo(chemin);
+                v = info.Length;
+                Chemin = info.FullName;
+                ITalk_Label48.Text = info.Name;
+                ITalk_Label2.Text = info.Extension == "" ? "(aucune)" : info.Extension;
+                ITalk_Label22.Text = info.DirectoryName;
+                ITalk_LinkLabel4.Text = Chemin;
+                ITalk_Label4.Text = TailleTexte(v);
+                ITalk_Label10.Text = info.CreationTime.ToString("dd/MM/yyyy HH:mm:ss");
+                ITalk_Label12.Text = info.LastWriteTime.ToString("dd/MM/yyyy HH:mm:ss");
+                ITalk_Label14.Text = info.LastAccessTime.ToString("dd/MM/yyyy HH:mm:ss");
+                string fichier = Chemin;
+                string dossier = info.DirectoryName;
+                string programme = Strings.Space(260);
+                ITalk_Label20.Text = FindExecutable(ref fichier, ref dossier, ref programme) > 32 ? programme.Split('\0')[0] : "Aucun programme associé";
+                ITalk_Label53.Text = LireTags();
+                Icone = Icon.ExtractAssociatedIcon(Chemin);
+                PictureBox1.Image = Icone.ToBitmap();
+                CheckBox1.Checked = info.Attributes.HasFlag(FileAttributes.ReadOnly);
+                CheckBox2.Checked = info.Attributes.HasFlag(FileAttributes.Hidden);
+                CheckBox4.Checked = info.Attributes.HasFlag(FileAttributes.System);
+                CheckBox5.Checked = info.Attributes.HasFlag(FileAttributes.Archive);
+                CheckBox8.Checked = info.Attributes.HasFlag(FileAttributes.Temporary);
+                CheckBox9.Checked = info.Attributes.HasFlag(FileAttributes.Compressed);
+                CheckBox10.Checked = info.Attributes.HasFlag(FileAttributes.Encrypted);
+                CheckBox14.Checked = info.Attributes.HasFlag(FileAttributes.Offline);
+                CheckBox17.Checked = info.Attributes.HasFlag(FileAttributes.NotContentIndexed);
+                try
+                {
+                    // Copie de l'image : le fichier n'est pas gardé ouvert
+                    using (FileStream flux = File.OpenRead(Chemin))
+                    using (Image image = Image.FromStream(flux))
+                    {
+                        PictureBoxImage.Image = new Bitmap(image);
+                    }
+                    Label5.Text = PictureBoxImage.Image.Width + " × " + PictureBoxImage.Image.Height + " pixels";
+                }
+                catch (ArgumentException)
+                {
+                    PictureBoxImage.Image = null;
+                    Label5.Text = "Aucun aperçu";
+                }
+                if (!ListBox2.Items.Contains(Chemin))
+                {
+                    ListBox2.Items.Add(Chemin);
+                }
+                ITalk_LinkLabel12.Text = "";
+                ITalk_LinkLabel13.Text = "";
+                ITalk_LinkLabel14.Text = "";
+                ITalk_LinkLabel16.Text = "";
+                TabControl1.SelectedTab = TabPage2;
+            }
+            catch (Exception ex)
+            {
+                AfficherErreur("Impossible de charger le fichier", ex);
+            }
+        }
+
+        internal string TailleTexte(double octets)
+        {
+            if (octets < 1024)
+            {
+                return octets + " octets";
+            }
+            if (octets < 1024 * 1024)
+            {
+                return Math.Round(octets / 1024, 2) + " Ko";
+            }
+            if (octets < 1024 * 1024 * 1024)
+            {
+                return Math.Round(octets / (1024 * 1024), 2) + " Mo";
+            }
+            return Math.Round(octets / (1024 * 1024 * 1024), 2) + " Go";
+        }
+
+        internal void Copier(string texte)
+        {
+            if (!string.IsNullOrEmpty(texte))
+            {
+                Clipboard.SetText(texte);
+                Notifier(texte + " a été copié dans le presse-papier");
+            }
+        }
+
+        private void Notifier(string message)
+        {
+            NotificationMessage = message;
+            NotifyIcon1.ShowBalloonTip(2000, "IDFiles", NotificationMessage, ToolTipIcon.Info);
+        }
+
+        internal void Ouvrir(string cible)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                Process.Start("xdg-open", "\"" + cible + "\"");
+            }
+            else
+            {
+                Process.Start(cible);
+            }
+        }
+
+        private void AfficherErreur(string quoi, Exception ex)
+        {
+            Erreur = quoi;
+            ErreurMessage = ex.Message;
+            ErreurString = ex.ToString();
+            Interaction.MsgBox(ErreurMessage, MsgBoxStyle.Critical, Erreur);
+        }
+
+        internal void Renommer(string nom)
+        {
+            if (nom == "" || nom == Path.GetFileName(Chemin))
+            {
+                return;
+            }
+            try
+            {
+                string nouveau = Path.Combine(Path.GetDirectoryName(Chemin), nom);
+                File.Move(Chemin, nouveau);
+                int index = ListBox2.Items.IndexOf(Chemin);
+                if (index >= 0)
+                {
+                    ListBox2.Items[index] = nouveau;
+                }
+                ChargerFichier(nouveau);
+            }
+            catch (Exception ex)
+            {
+                AfficherErreur("Impossible de renommer le fichier", ex);
+            }
+        }
+
+        private string FichierTags()
+        {
+            return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "IDFiles", "tags.txt");
+        }
+
+        private string LireTags()
+        {
+            if (File.Exists(FichierTags()))
+            {
+                foreach (string ligne in File.ReadAllLines(FichierTags()))
+                {
+                    if (ligne.StartsWith(Chemin + "\t"))
+                    {
+                        return ligne.Substring(Chemin.Length + 1);
+                    }
+                }
+            }
+            return "";
+        }
+
+        internal void AjouterTags(string tags)
+        {
+            if (tags == "")
+            {
+                return;
+            }
+            string tous = string.Join(", ", (LireTags() + "," + tags).Split(',').Select(t => t.Trim()).Where(t => t != "").Distinct());
+            List<string> lignes = File.Exists(FichierTags()) ? File.ReadAllLines(FichierTags()).ToList() : new List<string>();
+            lignes.RemoveAll(l => l.StartsWith(Chemin + "\t"));
+            lignes.Add(Chemin + "\t" + tous);
+            Directory.CreateDirectory(Path.GetDirectoryName(FichierTags()));
+            File.WriteAllLines(FichierTags(), lignes);
+            ITalk_Label53.Text = tous;
+        }
+
+        internal void ChangerIcone(string fichier)
+        {
+            Icone = new Icon(fichier);
+            PictureBox1.Image = Icone.ToBitmap();
+        }
+
+        internal void ExtraireIcone(string fichier)
+        {
+            using (FileStream flux = File.Create(fichier))
+            {
+                Icone.Save(flux);
+            }
+        }
+
         private void PictureBox7_Click(object sender, EventArgs e)
         {
+            PictureBox4_Click(sender, e);
         }
 
         private void PictureBox7_DragEnter(object sender, DragEventArgs e)
         {
+            if (e.Data.GetDataPresent(DataFormats.FileDrop))
+            {
+                e.Effect = DragDropEffects.Copy;
+                PictureBox7.BackColor = Color.LightSteelBlue;
+            }
         }
 
         private void PictureBox7_DragLeave(object sender, EventArgs e)
         {
+            PictureBox7.ResetBackColor();
         }
 
         private void PictureBox7_DragDrop(object sender, DragEventArgs e)
         {
+            PictureBox7.ResetBackColor();
+            ChargerFichier(((string[])e.Data.GetData(DataFormats.FileDrop))[0]);
         }
 
         private void PictureBox4_Click(object sender, EventArgs e)
         {
+            OpenFileDialog1.Filter = "Tous les fichiers (*.*)|*.*";
+            if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                ChargerFichier(OpenFileDialog1.FileName);
+            }
         }
 
         private void ITalk_Label25_Click(object sender, EventArgs e)
         {
+            PictureBox4_Click(sender, e);
         }
 
         private void PictureBox3_Click(object sender, EventArgs e)
@@ -1146,94 +1356,164 @@ namespace IDFiles
 
         private void ChangerLicôneDuFichierToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            OpenFileDialog1.Filter = "Icônes (*.ico)|*.ico";
+            if (Chemin != null && OpenFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                ChangerIcone(OpenFileDialog1.FileName);
+            }
         }
 
         private void ExtraireLicôneDuFichierToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            SaveFileDialog1.Filter = "Icônes (*.ico)|*.ico";
+            if (Chemin != null && SaveFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                ExtraireIcone(SaveFileDialog1.FileName);
+            }
         }
 
         private void CopierLicôneDansLePressePapierToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (Chemin != null)
+            {
+                Clipboard.SetImage(Icone.ToBitmap());
+                Notifier("L'icône a été copiée dans le presse-papier");
+            }
         }
 
         private void CopierLicôneDuFichierToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (Chemin != null)
+            {
+                string fichier = Path.Combine(Path.GetTempPath(), Path.GetFileNameWithoutExtension(Chemin) + ".ico");
+                ExtraireIcone(fichier);
+                Clipboard.SetFileDropList(new StringCollection { fichier });
+                Notifier(fichier + " a été copié dans le presse-papier");
+            }
         }
 
         private void ToolStripMenuItem2_Click(object sender, EventArgs e)
         {
+            Copier(Chemin);
         }
 
         private void ToolStripMenuItem3_Click(object sender, EventArgs e)
         {
+            if (Chemin != null)
+            {
+                Ouvrir(Path.GetDirectoryName(Chemin));
+            }
         }
 
         private void ITalk_LinkLabel4_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            PictureBox6_Click(sender, e);
         }
 
         private void PictureBox6_Click(object sender, EventArgs e)
         {
+            if (Chemin != null)
+            {
+                Ouvrir(Chemin);
+            }
         }
 
         private void ITalk_Label48_Click(object sender, EventArgs e)
         {
+            Copier(ITalk_Label48.Text);
         }
 
         private void ITalk_Label48_DoubleClick(object sender, EventArgs e)
         {
+            RenommerLeFichierToolStripMenuItem_Click(sender, e);
         }
 
         private void ToolStripMenuItem4_Click(object sender, EventArgs e)
         {
+            Copier(Path.GetFileName(Chemin));
         }
 
         private void ToolStripMenuItem5_Click(object sender, EventArgs e)
         {
+            Copier(Path.GetFileNameWithoutExtension(Chemin));
         }
 
         private void ToolStripMenuItem6_Click(object sender, EventArgs e)
         {
+            Copier(Path.GetExtension(Chemin));
         }
 
         private void ToolStripMenuItem7_Click(object sender, EventArgs e)
         {
+            PictureBox6_Click(sender, e);
         }
 
         private void ToolStripMenuItem8_Click(object sender, EventArgs e)
         {
+            ToolStripMenuItem3_Click(sender, e);
         }
 
         private void RenommerLeFichierToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (Chemin != null)
+            {
+                Renommer(Interaction.InputBox("Nouveau nom du fichier :", "Renommer le fichier", Path.GetFileName(Chemin)));
+            }
         }
 
         private void ITalk_Label22_Click(object sender, EventArgs e)
         {
+            Copier(ITalk_Label22.Text);
         }
 
         private void ITalk_Label4_Click(object sender, EventArgs e)
         {
+            Copier(ITalk_Label4.Text);
         }
 
         private void ToolStripMenuItem9_Click(object sender, EventArgs e)
         {
+            Copier(ITalk_Label4.Text);
         }
 
         private void ToolStripMenuItem10_Click(object sender, EventArgs e)
         {
+            if (Chemin != null)
+            {
+                Copier(v.ToString());
+            }
         }
 
         private void ITalk_Label53_Click(object sender, EventArgs e)
         {
+            ContextMenuStrip6.Show(ITalk_Label53, 0, ITalk_Label53.Height);
         }
 
         private void AjouterDesTagsToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (Chemin != null)
+            {
+                AjouterTags(Interaction.InputBox("Tags à ajouter, séparés par des virgules :", "Ajouter des tags", ""));
+            }
         }
 
         private void ListOptionFile_DoubleClick(object sender, EventArgs e)
         {
+            switch (ListOptionFile.SelectedIndex)
+            {
+                case 0:
+                    PictureBox6_Click(sender, e);
+                    break;
+                case 1:
+                    ToolStripMenuItem3_Click(sender, e);
+                    break;
+                case 2:
+                    RenommerLeFichierToolStripMenuItem_Click(sender, e);
+                    break;
+                case 3:
+                    AjouterDesTagsToolStripMenuItem_Click(sender, e);
+                    break;
+            }
         }
 
         private void ITalk_Label46_Click(object sender, EventArgs e)
