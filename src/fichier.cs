@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Security.Cryptography;
 using System.Windows.Forms;
 
 namespace IDFiles
@@ -1143,6 +1144,34 @@ namespace IDFiles
             }
         }
 
+        internal void ChargerDossier(string chemin)
+        {
+            try
+            {
+                DirectoryInfo info = new DirectoryInfo(chemin);
+                Dossiers = info.GetDirectories("*", SearchOption.AllDirectories);
+                Fichiers = info.GetFiles("*", SearchOption.AllDirectories);
+                Dossier = info;
+                TailleTotale = 0;
+                foreach (FileInfo fichier in (FileInfo[])Fichiers)
+                {
+                    TailleTotale += fichier.Length;
+                    if (!ListBox2.Items.Contains(fichier.FullName))
+                    {
+                        ListBox2.Items.Add(fichier.FullName);
+                    }
+                }
+                ITalk_LinkLabel9.Text = info.FullName;
+                ITalk_Label41.Text = ((DirectoryInfo[])Dossiers).Length + " sous-dossiers";
+                ITalk_Label40.Text = ((FileInfo[])Fichiers).Length + " fichiers";
+                ITalk_Label39.Text = "Taille totale : " + TailleTexte(TailleTotale);
+            }
+            catch (Exception ex)
+            {
+                AfficherErreur("Impossible de charger le dossier", ex);
+            }
+        }
+
         internal string TailleTexte(double octets)
         {
             if (octets < 1024)
@@ -1158,6 +1187,16 @@ namespace IDFiles
                 return Math.Round(octets / (1024 * 1024), 2) + " Mo";
             }
             return Math.Round(octets / (1024 * 1024 * 1024), 2) + " Go";
+        }
+
+        internal string Empreinte(string chemin, string algorithme)
+        {
+            using (HashAlgorithm calcul = HashAlgorithm.Create(algorithme.Replace("-", "")))
+            using (FileStream flux = File.OpenRead(chemin))
+            {
+                string hex = BitConverter.ToString(calcul.ComputeHash(flux)).Replace("-", "");
+                return RadioButton1.Checked ? hex.ToUpper() : hex.ToLower();
+            }
         }
 
         internal void Copier(string texte)
@@ -1289,7 +1328,15 @@ namespace IDFiles
         private void PictureBox7_DragDrop(object sender, DragEventArgs e)
         {
             PictureBox7.ResetBackColor();
-            ChargerFichier(((string[])e.Data.GetData(DataFormats.FileDrop))[0]);
+            string chemin = ((string[])e.Data.GetData(DataFormats.FileDrop))[0];
+            if (Directory.Exists(chemin))
+            {
+                ChargerDossier(chemin);
+            }
+            else
+            {
+                ChargerFichier(chemin);
+            }
         }
 
         private void PictureBox4_Click(object sender, EventArgs e)
@@ -1308,50 +1355,91 @@ namespace IDFiles
 
         private void PictureBox3_Click(object sender, EventArgs e)
         {
+            if (FolderBrowserDialog1.ShowDialog() == DialogResult.OK)
+            {
+                ChargerDossier(FolderBrowserDialog1.SelectedPath);
+            }
         }
 
         private void ITalk_Label42_Click(object sender, EventArgs e)
         {
+            PictureBox3_Click(sender, e);
         }
 
         private void PictureBox5_Click(object sender, EventArgs e)
         {
+            if (ListBox2.SelectedItem != null)
+            {
+                ChargerFichier(ListBox2.SelectedItem.ToString());
+            }
         }
 
         private void ITalk_Label43_Click(object sender, EventArgs e)
         {
+            PictureBox5_Click(sender, e);
         }
 
         private void ITalk_LinkLabel9_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            Ouvrir(((DirectoryInfo)Dossier).FullName);
         }
 
         private void TextBox1_Click(object sender, EventArgs e)
         {
+            if (TextBox1.Text == "Rechercher…")
+            {
+                TextBox1.Text = "";
+            }
         }
 
         private void TextBox1_TextChanged(object sender, EventArgs e)
         {
+            ListBox2.SelectedIndex = -1;
+            for (int i = 0; i < ListBox2.Items.Count; i++)
+            {
+                if (Path.GetFileName(ListBox2.Items[i].ToString()).IndexOf(TextBox1.Text, StringComparison.OrdinalIgnoreCase) >= 0)
+                {
+                    ListBox2.SelectedIndex = i;
+                    return;
+                }
+            }
         }
 
         private void CopierLeCheminCompletToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (ListBox2.SelectedItem != null)
+            {
+                Copier(ListBox2.SelectedItem.ToString());
+            }
         }
 
         private void CopierLeNomCompletToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (ListBox2.SelectedItem != null)
+            {
+                Copier(Path.GetFileName(ListBox2.SelectedItem.ToString()));
+            }
         }
 
         private void CopierHashFichierMD5ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (ListBox2.SelectedItem != null)
+            {
+                Copier(Empreinte(ListBox2.SelectedItem.ToString(), "MD5"));
+            }
         }
 
         private void CopierLeContenueDuFichierToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (ListBox2.SelectedItem != null)
+            {
+                Copier(File.ReadAllText(ListBox2.SelectedItem.ToString()));
+            }
         }
 
         private void ViderLaListeToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ListBox2.Items.Clear();
         }
 
         private void ChangerLicôneDuFichierToolStripMenuItem_Click(object sender, EventArgs e)
