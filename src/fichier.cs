@@ -1081,6 +1081,7 @@ namespace IDFiles
 
         // Icône affichée et utilisée par le menu de l'icône
         private Icon Icone;
+        private const string VirusTotal = "https://www.virustotal.com/gui/file/";
 
         internal void ChargerFichier(string chemin)
         {
@@ -1304,6 +1305,11 @@ namespace IDFiles
             {
                 Icone.Save(flux);
             }
+        }
+
+        internal void EnregistrerEmpreintes(string fichier)
+        {
+            File.WriteAllLines(fichier, new string[] { "MD5 : " + Empreinte(Chemin, "MD5"), "SHA-1 : " + Empreinte(Chemin, "SHA-1"), "SHA-256 : " + Empreinte(Chemin, "SHA-256") });
         }
 
         private void PictureBox7_Click(object sender, EventArgs e)
@@ -1606,74 +1612,128 @@ namespace IDFiles
 
         private void ITalk_Label46_Click(object sender, EventArgs e)
         {
+            if (Chemin != null)
+            {
+                ITalk_LinkLabel12.Text = Empreinte(Chemin, "MD5");
+                ITalk_LinkLabel13.Text = Empreinte(Chemin, "SHA-1");
+                ITalk_LinkLabel14.Text = Empreinte(Chemin, "SHA-256");
+                ITalk_LinkLabel16.Text = VirusTotal + ITalk_LinkLabel14.Text;
+            }
         }
 
         private void PictureBox9_Click(object sender, EventArgs e)
         {
+            Copier(ITalk_LinkLabel12.Text);
         }
 
         private void PictureBox10_Click(object sender, EventArgs e)
         {
+            Copier(ITalk_LinkLabel13.Text);
         }
 
         private void PictureBox11_Click(object sender, EventArgs e)
         {
+            Copier(ITalk_LinkLabel14.Text);
         }
 
         private void ITalk_LinkLabel12_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            PictureBox9_Click(sender, e);
         }
 
         private void ITalk_LinkLabel13_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            PictureBox10_Click(sender, e);
         }
 
         private void ITalk_LinkLabel14_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            PictureBox11_Click(sender, e);
         }
 
         private void PictureBox2_Click(object sender, EventArgs e)
         {
+            if (ITalk_LinkLabel16.Text != "")
+            {
+                Ouvrir(ITalk_LinkLabel16.Text);
+            }
         }
 
         private void ITalk_LinkLabel16_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            PictureBox2_Click(sender, e);
         }
 
         private void ToolStripMenuItem11_Click(object sender, EventArgs e)
         {
+            if (Chemin != null)
+            {
+                Copier(Empreinte(Chemin, "MD5"));
+            }
         }
 
         private void ToolStripMenuItem13_Click(object sender, EventArgs e)
         {
+            if (Chemin != null)
+            {
+                Copier(Empreinte(Chemin, "SHA-1"));
+            }
         }
 
         private void ToolStripMenuItem12_Click(object sender, EventArgs e)
         {
+            if (Chemin != null)
+            {
+                Copier(Empreinte(Chemin, "SHA-256"));
+            }
         }
 
         private void CopierLeLienPermanentVirusTotalToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (Chemin != null)
+            {
+                Copier(VirusTotal + Empreinte(Chemin, "SHA-256"));
+            }
         }
 
         private void PictureBox14_Click(object sender, EventArgs e)
         {
+            SaveFileDialog1.Filter = "Texte (*.txt)|*.txt";
+            if (Chemin != null && SaveFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                EnregistrerEmpreintes(SaveFileDialog1.FileName);
+            }
         }
 
         private void ITalk_Label52_Click(object sender, EventArgs e)
         {
+            PictureBox14_Click(sender, e);
         }
 
         private void TextBox2_Enter(object sender, EventArgs e)
         {
+            if (TextBox2.Text == "Collez une empreinte")
+            {
+                TextBox2.Text = "";
+            }
         }
 
         private void TextBox2_TextChanged(object sender, EventArgs e)
         {
+            if (TextBox2.Text == "")
+            {
+                Label3.Text = "";
+            }
+            else if (Chemin != null)
+            {
+                bon = string.Equals(TextBox2.Text.Trim(), Empreinte(Chemin, ComboBox1.Text), StringComparison.OrdinalIgnoreCase);
+                Label3.Text = bon ? "Les empreintes sont identiques" : "Les empreintes sont différentes";
+            }
         }
 
         private void Label1_Click(object sender, EventArgs e)
         {
+            TextBox2.Text = Clipboard.GetText();
         }
     }
 
