@@ -66,7 +66,9 @@ namespace IDFiles.Tests
                 Thread.Sleep(100);
             }
             Thread.Sleep(200);
-            return File.Exists(journal) ? File.ReadAllLines(journal) : new string[0];
+            string[] ouverts = File.Exists(journal) ? File.ReadAllLines(journal) : new string[0];
+            Directory.Delete(vide, true);
+            return ouverts;
         }
     }
 }
