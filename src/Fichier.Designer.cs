@@ -289,6 +289,11 @@ namespace IDFiles
 			this.SupprimerToolStripMenuItem.Text = "Supprimer";
 			this.EnleverDeLaListeToolStripMenuItem.Text = "Enlever de la liste";
 			this.EnvoyerSurVirusTotalToolStripMenuItem.Text = "Envoyer sur VirusTotal";
+			this.OuvrirToolStripMenuItem.Click += new System.EventHandler(this.OuvrirToolStripMenuItem_Click);
+			this.DossierToolStripMenuItem.Click += new System.EventHandler(this.DossierToolStripMenuItem_Click);
+			this.SupprimerToolStripMenuItem.Click += new System.EventHandler(this.SupprimerToolStripMenuItem_Click);
+			this.EnleverDeLaListeToolStripMenuItem.Click += new System.EventHandler(this.EnleverDeLaListeToolStripMenuItem_Click);
+			this.EnvoyerSurVirusTotalToolStripMenuItem.Click += new System.EventHandler(this.EnvoyerSurVirusTotalToolStripMenuItem_Click);
 			this.ToolStripMenuItem1.Text = "Copier";
 			this.ToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {this.CopierLeCheminCompletToolStripMenuItem, this.CopierLeNomCompletToolStripMenuItem, this.CopierHashFichierMD5ToolStripMenuItem, this.ToolStripSeparator1, this.CopierLeContenueDuFichierToolStripMenuItem});
 			this.CopierLeCheminCompletToolStripMenuItem.Text = "Copier le chemin complet";

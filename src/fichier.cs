@@ -1448,6 +1448,54 @@ namespace IDFiles
             ListBox2.Items.Clear();
         }
 
+        private void OuvrirToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ListBox2.SelectedItem != null)
+            {
+                Ouvrir(ListBox2.SelectedItem.ToString());
+            }
+        }
+
+        private void DossierToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ListBox2.SelectedItem != null)
+            {
+                Ouvrir(Path.GetDirectoryName(ListBox2.SelectedItem.ToString()));
+            }
+        }
+
+        private void SupprimerToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ListBox2.SelectedItem != null && Interaction.MsgBox("Supprimer " + ListBox2.SelectedItem + " ?", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Supprimer") == MsgBoxResult.Yes)
+            {
+                try
+                {
+                    File.Delete(ListBox2.SelectedItem.ToString());
+                    ListBox2.Items.Remove(ListBox2.SelectedItem);
+                }
+                catch (Exception ex)
+                {
+                    AfficherErreur("Impossible de supprimer le fichier", ex);
+                }
+            }
+        }
+
+        private void EnleverDeLaListeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ListBox2.SelectedItem != null)
+            {
+                ListBox2.Items.Remove(ListBox2.SelectedItem);
+            }
+        }
+
+        private void EnvoyerSurVirusTotalToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ListBox2.SelectedItem != null)
+            {
+                Ouvrir(VirusTotal + Empreinte(ListBox2.SelectedItem.ToString(), "SHA-256"));
+            }
+        }
+
         private void ChangerLicôneDuFichierToolStripMenuItem_Click(object sender, EventArgs e)
         {
             OpenFileDialog1.Filter = "Icônes (*.ico)|*.ico";

@@ -101,5 +101,30 @@ namespace IDFiles.Tests
             fenetre.ViderLaListeToolStripMenuItem.PerformClick();
             Assert.Empty(liste.Items);
         }
+
+        [Fact]
+        public void LeMenuDeLaListeOuvreEnvoieEnleveEtSupprime()
+        {
+            fenetre.ChargerDossier(dossier);
+            Func<string, ToolStripMenuItem> element = nom => Outils.Controle<ToolStripMenuItem>(fenetre, nom);
+            Assert.Empty(Outils.Ouverts(() => element("OuvrirToolStripMenuItem").PerformClick()));
+
+            liste.SelectedItem = alpha;
+            Assert.Equal(new[] { alpha }, Outils.Ouverts(() => element("OuvrirToolStripMenuItem").PerformClick()));
+            Assert.Equal(new[] { dossier }, Outils.Ouverts(() => element("DossierToolStripMenuItem").PerformClick()));
+            Assert.Equal(new[] { "https://www.virustotal.com/gui/file/ba7816bf8f01cfea414140de5dae2223b00361a396177a9cb410ff61f20015ad" }, Outils.Ouverts(() => element("EnvoyerSurVirusTotalToolStripMenuItem").PerformClick()));
+
+            Outils.SansMessages(() => element("SupprimerToolStripMenuItem").PerformClick(), DialogResult.No);
+            Assert.True(File.Exists(alpha));
+            Assert.Equal(alpha, liste.SelectedItem);
+            Outils.SansMessages(() => element("SupprimerToolStripMenuItem").PerformClick(), DialogResult.Yes);
+            Assert.False(File.Exists(alpha));
+            Assert.Equal(new[] { beta }, liste.Items.Cast<string>());
+
+            liste.SelectedItem = beta;
+            element("EnleverDeLaListeToolStripMenuItem").PerformClick();
+            Assert.Empty(liste.Items);
+            Assert.True(File.Exists(beta));
+        }
     }
 }

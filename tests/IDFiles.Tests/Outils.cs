@@ -37,12 +37,12 @@ namespace IDFiles.Tests
             return dossier;
         }
 
-        // Ferme les boîtes de message que l'action ouvre (MsgBox du chemin d'erreur).
-        public static void SansMessages(Action action)
+        // Ferme les boîtes de message que l'action ouvre (MsgBox du chemin d'erreur), avec la réponse donnée.
+        public static void SansMessages(Action action, DialogResult reponse = DialogResult.Cancel)
         {
             using (System.Windows.Forms.Timer minuterie = new System.Windows.Forms.Timer { Interval = 300 })
             {
-                minuterie.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => !(f is Fichier)).ToList().ForEach(f => f.Close());
+                minuterie.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => !(f is Fichier)).ToList().ForEach(f => f.DialogResult = reponse);
                 minuterie.Start();
                 action();
             }
