@@ -539,8 +539,7 @@ namespace IDFiles
         }
 
         /// <summary>
-        /// This setter stores the item only. No click handler is attached here, so nothing in this
-        /// property reacts when the item is clicked.
+        /// Same rule for ModifierDesTagsToolStripMenuItem_Click.
         /// </summary>
         internal virtual ToolStripMenuItem ModifierDesTagsToolStripMenuItem
         {
@@ -551,7 +550,18 @@ namespace IDFiles
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
+                EventHandler obj = ModifierDesTagsToolStripMenuItem_Click;
+                ToolStripMenuItem toolStripMenuItem = _ModifierDesTagsToolStripMenuItem;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click -= obj;
+                }
                 _ModifierDesTagsToolStripMenuItem = value;
+                toolStripMenuItem = _ModifierDesTagsToolStripMenuItem;
+                if (toolStripMenuItem != null)
+                {
+                    toolStripMenuItem.Click += obj;
+                }
             }
         }
 
@@ -1245,6 +1255,11 @@ namespace IDFiles
             {
                 string nouveau = Path.Combine(Path.GetDirectoryName(Chemin), nom);
                 File.Move(Chemin, nouveau);
+                string tags = LireTags();
+                if (tags != "")
+                {
+                    EcrireTags(nouveau, tags);
+                }
                 int index = ListBox2.Items.IndexOf(Chemin);
                 if (index >= 0)
                 {
@@ -1280,14 +1295,27 @@ namespace IDFiles
 
         internal void AjouterTags(string tags)
         {
-            if (tags == "")
+            if (tags != "")
             {
-                return;
+                EcrireTags(Chemin, LireTags() + "," + tags);
             }
-            string tous = string.Join(", ", (LireTags() + "," + tags).Split(',').Select(t => t.Trim()).Where(t => t != "").Distinct());
+        }
+
+        internal void ModifierTags(string tags)
+        {
+            if (tags != "")
+            {
+                EcrireTags(Chemin, tags);
+            }
+        }
+
+        // Remplace la ligne de Chemin dans tags.txt par celle de chemin (le même, ou son nouveau nom).
+        private void EcrireTags(string chemin, string tags)
+        {
+            string tous = string.Join(", ", tags.Split(',').Select(t => t.Trim()).Where(t => t != "").Distinct());
             List<string> lignes = File.Exists(FichierTags()) ? File.ReadAllLines(FichierTags()).ToList() : new List<string>();
             lignes.RemoveAll(l => l.StartsWith(Chemin + "\t"));
-            lignes.Add(Chemin + "\t" + tous);
+            lignes.Add(chemin + "\t" + tous);
             Directory.CreateDirectory(Path.GetDirectoryName(FichierTags()));
             File.WriteAllLines(FichierTags(), lignes);
             ITalk_Label53.Text = tous;
@@ -1636,6 +1664,14 @@ namespace IDFiles
             if (Chemin != null)
             {
                 AjouterTags(Interaction.InputBox("Tags à ajouter, séparés par des virgules :", "Ajouter des tags", ""));
+            }
+        }
+
+        private void ModifierDesTagsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (Chemin != null)
+            {
+                ModifierTags(Interaction.InputBox("Tags du fichier, séparés par des virgules :", "Modifier des tags", LireTags()));
             }
         }
 

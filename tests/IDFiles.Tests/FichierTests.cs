@@ -157,6 +157,27 @@ namespace IDFiles.Tests
                 Assert.Equal("travail, photos, 2026", autre.ITalk_Label53.Text);
             }
             Assert.Equal(new[] { chemin + "\ttravail, photos, 2026" }, File.ReadAllLines(Path.Combine(dossier, "IDFiles", "tags.txt")));
+
+            fenetre.Renommer("renomme.txt");
+            Assert.Equal("travail, photos, 2026", fenetre.ITalk_Label53.Text);
+            Assert.Equal(new[] { Path.Combine(dossier, "renomme.txt") + "\ttravail, photos, 2026" }, File.ReadAllLines(Path.Combine(dossier, "IDFiles", "tags.txt")));
+        }
+
+        [Fact]
+        public void ModifierDesTagsRemplaceLesTagsDuFichier()
+        {
+            fenetre.ChargerFichier(chemin);
+            fenetre.AjouterTags("travail, photos");
+
+            fenetre.ModifierTags("");
+            Assert.Equal("travail, photos", fenetre.ITalk_Label53.Text);
+            fenetre.ModifierTags(" vacances, 2026,vacances ");
+            Assert.Equal("vacances, 2026", fenetre.ITalk_Label53.Text);
+            using (Fichier autre = new Fichier())
+            {
+                autre.ChargerFichier(chemin);
+                Assert.Equal("vacances, 2026", autre.ITalk_Label53.Text);
+            }
         }
 
         [Fact]
