@@ -1229,7 +1229,7 @@ namespace IDFiles
         {
             if (Environment.OSVersion.Platform == PlatformID.Unix)
             {
-                Process.Start("xdg-open", "\"" + cible + "\"");
+                Process.Start("xdg-open", "\"" + cible.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"");
             }
             else
             {

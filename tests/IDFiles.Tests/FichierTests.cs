@@ -213,6 +213,10 @@ namespace IDFiles.Tests
             Assert.Equal(new[] { dossier }, Outils.Ouverts(() => fenetre.ToolStripMenuItem3.PerformClick()));
             fenetre.ListOptionFile.SelectedIndex = 1;
             Assert.Equal(new[] { dossier }, Outils.Ouverts(() => Outils.Declencher(fenetre.ListOptionFile, "DoubleClick")));
+
+            string guillemets = Path.Combine(dossier, "12\" \\ vinyle.txt");
+            File.WriteAllText(guillemets, "");
+            Assert.Equal(new[] { guillemets }, Outils.Ouverts(() => fenetre.Ouvrir(guillemets)));
         }
 
         [Fact]
