@@ -1134,7 +1134,7 @@ namespace IDFiles
                     }
                     Label5.Text = PictureBoxImage.Image.Width + " × " + PictureBoxImage.Image.Height + " pixels";
                 }
-                catch (ArgumentException)
+                catch (Exception)
                 {
                     PictureBoxImage.Image = null;
                     Label5.Text = "Aucun aperçu";
@@ -1147,6 +1147,7 @@ namespace IDFiles
                 ITalk_LinkLabel13.Text = "";
                 ITalk_LinkLabel14.Text = "";
                 ITalk_LinkLabel16.Text = "";
+                Label3.Text = "";
                 TabControl1.SelectedTab = TabPage2;
             }
             catch (Exception ex)

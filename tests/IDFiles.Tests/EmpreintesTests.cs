@@ -43,8 +43,11 @@ namespace IDFiles.Tests
             Outils.Declencher(fenetre.ITalk_Label46, "Click");
             Assert.Equal(Sha1.ToUpper(), fenetre.ITalk_LinkLabel13.Text);
 
+            fenetre.TextBox2.Text = Md5;
+            Assert.Equal("Les empreintes sont identiques", resultat.Text);
             fenetre.ChargerFichier(Path.Combine(dossier, "abc.txt"));
             Assert.Equal("", fenetre.ITalk_LinkLabel14.Text);
+            Assert.Equal("", resultat.Text);
         }
 
         [Fact]

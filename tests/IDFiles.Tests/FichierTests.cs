@@ -86,6 +86,14 @@ namespace IDFiles.Tests
 
             Assert.Equal("30 × 20 pixels", Outils.Controle<Label>(fenetre, "Label5").Text);
             Assert.Equal(new Size(30, 20), fenetre.PictureBoxImage.Image.Size);
+
+            using (new FileStream(chemin, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            {
+                Outils.SansMessages(() => fenetre.ChargerFichier(chemin));
+            }
+            Assert.Equal("Aucun aperçu", Outils.Controle<Label>(fenetre, "Label5").Text);
+            Assert.Equal("exemple.txt", fenetre.ITalk_Label48.Text);
+            Assert.Null(fenetre.Erreur);
         }
 
         [Fact]
