@@ -1324,8 +1324,15 @@ namespace IDFiles
 
         internal void ChangerIcone(string fichier)
         {
-            Icone = new Icon(fichier);
-            PictureBox1.Image = Icone.ToBitmap();
+            try
+            {
+                Icone = new Icon(fichier);
+                PictureBox1.Image = Icone.ToBitmap();
+            }
+            catch (Exception ex)
+            {
+                AfficherErreur("Impossible de changer l'icône", ex);
+            }
         }
 
         internal void ExtraireIcone(string fichier)
@@ -1338,7 +1345,14 @@ namespace IDFiles
 
         internal void EnregistrerEmpreintes(string fichier)
         {
-            File.WriteAllLines(fichier, new string[] { "MD5 : " + Empreinte(Chemin, "MD5"), "SHA-1 : " + Empreinte(Chemin, "SHA-1"), "SHA-256 : " + Empreinte(Chemin, "SHA-256") });
+            try
+            {
+                File.WriteAllLines(fichier, new string[] { "MD5 : " + Empreinte(Chemin, "MD5"), "SHA-1 : " + Empreinte(Chemin, "SHA-1"), "SHA-256 : " + Empreinte(Chemin, "SHA-256") });
+            }
+            catch (Exception ex)
+            {
+                AfficherErreur("Impossible d'enregistrer les empreintes", ex);
+            }
         }
 
         private void PictureBox7_Click(object sender, EventArgs e)
@@ -1460,7 +1474,14 @@ namespace IDFiles
         {
             if (ListBox2.SelectedItem != null)
             {
-                Copier(Empreinte(ListBox2.SelectedItem.ToString(), "MD5"));
+                try
+                {
+                    Copier(Empreinte(ListBox2.SelectedItem.ToString(), "MD5"));
+                }
+                catch (Exception ex)
+                {
+                    AfficherErreur("Impossible de calculer les empreintes", ex);
+                }
             }
         }
 
@@ -1468,7 +1489,14 @@ namespace IDFiles
         {
             if (ListBox2.SelectedItem != null)
             {
-                Copier(File.ReadAllText(ListBox2.SelectedItem.ToString()));
+                try
+                {
+                    Copier(File.ReadAllText(ListBox2.SelectedItem.ToString()));
+                }
+                catch (Exception ex)
+                {
+                    AfficherErreur("Impossible de lire le fichier", ex);
+                }
             }
         }
 
@@ -1521,7 +1549,14 @@ namespace IDFiles
         {
             if (ListBox2.SelectedItem != null)
             {
-                Ouvrir(VirusTotal + Empreinte(ListBox2.SelectedItem.ToString(), "SHA-256"));
+                try
+                {
+                    Ouvrir(VirusTotal + Empreinte(ListBox2.SelectedItem.ToString(), "SHA-256"));
+                }
+                catch (Exception ex)
+                {
+                    AfficherErreur("Impossible de calculer les empreintes", ex);
+                }
             }
         }
 
@@ -1539,7 +1574,14 @@ namespace IDFiles
             SaveFileDialog1.Filter = "Icônes (*.ico)|*.ico";
             if (Chemin != null && SaveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                ExtraireIcone(SaveFileDialog1.FileName);
+                try
+                {
+                    ExtraireIcone(SaveFileDialog1.FileName);
+                }
+                catch (Exception ex)
+                {
+                    AfficherErreur("Impossible d'extraire l'icône", ex);
+                }
             }
         }
 
@@ -1699,10 +1741,17 @@ namespace IDFiles
         {
             if (Chemin != null)
             {
-                ITalk_LinkLabel12.Text = Empreinte(Chemin, "MD5");
-                ITalk_LinkLabel13.Text = Empreinte(Chemin, "SHA-1");
-                ITalk_LinkLabel14.Text = Empreinte(Chemin, "SHA-256");
-                ITalk_LinkLabel16.Text = VirusTotal + ITalk_LinkLabel14.Text;
+                try
+                {
+                    ITalk_LinkLabel12.Text = Empreinte(Chemin, "MD5");
+                    ITalk_LinkLabel13.Text = Empreinte(Chemin, "SHA-1");
+                    ITalk_LinkLabel14.Text = Empreinte(Chemin, "SHA-256");
+                    ITalk_LinkLabel16.Text = VirusTotal + ITalk_LinkLabel14.Text;
+                }
+                catch (Exception ex)
+                {
+                    AfficherErreur("Impossible de calculer les empreintes", ex);
+                }
             }
         }
 
@@ -1753,7 +1802,14 @@ namespace IDFiles
         {
             if (Chemin != null)
             {
-                Copier(Empreinte(Chemin, "MD5"));
+                try
+                {
+                    Copier(Empreinte(Chemin, "MD5"));
+                }
+                catch (Exception ex)
+                {
+                    AfficherErreur("Impossible de calculer les empreintes", ex);
+                }
             }
         }
 
@@ -1761,7 +1817,14 @@ namespace IDFiles
         {
             if (Chemin != null)
             {
-                Copier(Empreinte(Chemin, "SHA-1"));
+                try
+                {
+                    Copier(Empreinte(Chemin, "SHA-1"));
+                }
+                catch (Exception ex)
+                {
+                    AfficherErreur("Impossible de calculer les empreintes", ex);
+                }
             }
         }
 
@@ -1769,7 +1832,14 @@ namespace IDFiles
         {
             if (Chemin != null)
             {
-                Copier(Empreinte(Chemin, "SHA-256"));
+                try
+                {
+                    Copier(Empreinte(Chemin, "SHA-256"));
+                }
+                catch (Exception ex)
+                {
+                    AfficherErreur("Impossible de calculer les empreintes", ex);
+                }
             }
         }
 
@@ -1777,7 +1847,14 @@ namespace IDFiles
         {
             if (Chemin != null)
             {
-                Copier(VirusTotal + Empreinte(Chemin, "SHA-256"));
+                try
+                {
+                    Copier(VirusTotal + Empreinte(Chemin, "SHA-256"));
+                }
+                catch (Exception ex)
+                {
+                    AfficherErreur("Impossible de calculer les empreintes", ex);
+                }
             }
         }
 
@@ -1811,8 +1888,15 @@ namespace IDFiles
             }
             else if (Chemin != null)
             {
-                bon = string.Equals(TextBox2.Text.Trim(), Empreinte(Chemin, ComboBox1.Text), StringComparison.OrdinalIgnoreCase);
-                Label3.Text = bon ? "Les empreintes sont identiques" : "Les empreintes sont différentes";
+                try
+                {
+                    bon = string.Equals(TextBox2.Text.Trim(), Empreinte(Chemin, ComboBox1.Text), StringComparison.OrdinalIgnoreCase);
+                    Label3.Text = bon ? "Les empreintes sont identiques" : "Les empreintes sont différentes";
+                }
+                catch (Exception ex)
+                {
+                    AfficherErreur("Impossible de calculer les empreintes", ex);
+                }
             }
         }
 

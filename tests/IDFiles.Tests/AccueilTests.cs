@@ -98,6 +98,14 @@ namespace IDFiles.Tests
             fenetre.CopierLeContenueDuFichierToolStripMenuItem.PerformClick();
             Assert.Equal("abc", Clipboard.GetText());
 
+            File.Delete(alpha);
+            Outils.SansMessages(fenetre.CopierHashFichierMD5ToolStripMenuItem.PerformClick);
+            Assert.Equal("Impossible de calculer les empreintes", fenetre.Erreur);
+            Outils.SansMessages(fenetre.CopierLeContenueDuFichierToolStripMenuItem.PerformClick);
+            Assert.Equal("Impossible de lire le fichier", fenetre.Erreur);
+            Outils.SansMessages(Outils.Controle<ToolStripMenuItem>(fenetre, "EnvoyerSurVirusTotalToolStripMenuItem").PerformClick);
+            Assert.Equal("Impossible de calculer les empreintes", fenetre.Erreur);
+
             fenetre.ViderLaListeToolStripMenuItem.PerformClick();
             Assert.Empty(liste.Items);
         }

@@ -51,6 +51,25 @@ namespace IDFiles.Tests
         }
 
         [Fact]
+        public void UnFichierDisparuPasseParLeCheminDErreur()
+        {
+            fenetre.ChargerFichier(Path.Combine(dossier, "abc.txt"));
+            File.Delete(Path.Combine(dossier, "abc.txt"));
+            Action[] actions = { () => Outils.Declencher(fenetre.ITalk_Label46, "Click"), fenetre.ToolStripMenuItem11.PerformClick, fenetre.ToolStripMenuItem13.PerformClick, fenetre.ToolStripMenuItem12.PerformClick, fenetre.CopierLeLienPermanentVirusTotalToolStripMenuItem.PerformClick, () => fenetre.TextBox2.Text = Md5 };
+            foreach (Action action in actions)
+            {
+                fenetre.Erreur = null;
+                Outils.SansMessages(action);
+                Assert.Equal("Impossible de calculer les empreintes", fenetre.Erreur);
+            }
+
+            string fichier = Path.Combine(dossier, "empreintes.txt");
+            Outils.SansMessages(() => fenetre.EnregistrerEmpreintes(fichier));
+            Assert.Equal("Impossible d'enregistrer les empreintes", fenetre.Erreur);
+            Assert.False(File.Exists(fichier));
+        }
+
+        [Fact]
         public void LesCopiesEtLeLienDonnentLesEmpreintes()
         {
             fenetre.ChargerFichier(Path.Combine(dossier, "abc.txt"));

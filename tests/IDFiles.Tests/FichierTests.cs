@@ -248,6 +248,10 @@ namespace IDFiles.Tests
             Assert.Equal(File.ReadAllBytes(icone), File.ReadAllBytes(temporaire));
             fenetre.CopierLicôneDansLePressePapierToolStripMenuItem.PerformClick();
             Assert.True(Clipboard.ContainsImage());
+
+            File.WriteAllText(icone, "pas une icône");
+            Outils.SansMessages(() => fenetre.ChangerIcone(icone));
+            Assert.Equal("Impossible de changer l'icône", fenetre.Erreur);
         }
     }
 }
