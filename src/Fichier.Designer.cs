@@ -16,7 +16,7 @@ namespace IDFiles
 		public string NotificationMessage;
 		private bool bon;
 		private string Chemin;
-		private double v;
+		private double Taille;
 		private double TailleTotale;
 		private object Dossiers;
 		private object Fichiers;

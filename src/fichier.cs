@@ -1098,13 +1098,13 @@ namespace IDFiles
             try
             {
                 FileInfo info = new FileInfo(chemin);
-                v = info.Length;
+                Taille = info.Length;
                 Chemin = info.FullName;
                 ITalk_Label48.Text = info.Name;
                 ITalk_Label2.Text = info.Extension == "" ? "(aucune)" : info.Extension;
                 ITalk_Label22.Text = info.DirectoryName;
                 ITalk_LinkLabel4.Text = Chemin;
-                ITalk_Label4.Text = TailleTexte(v);
+                ITalk_Label4.Text = TailleTexte(Taille);
                 ITalk_Label10.Text = info.CreationTime.ToString("dd/MM/yyyy HH:mm:ss");
                 ITalk_Label12.Text = info.LastWriteTime.ToString("dd/MM/yyyy HH:mm:ss");
                 ITalk_Label14.Text = info.LastAccessTime.ToString("dd/MM/yyyy HH:mm:ss");
@@ -1693,7 +1693,7 @@ namespace IDFiles
         {
             if (Chemin != null)
             {
-                Copier(v.ToString());
+                Copier(Taille.ToString());
             }
         }
 
