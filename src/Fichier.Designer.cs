@@ -18,9 +18,9 @@ namespace IDFiles
 		private string Chemin;
 		private double Taille;
 		private double TailleTotale;
-		private object Dossiers;
-		private object Fichiers;
-		private object Dossier;
+		private System.IO.DirectoryInfo[] Dossiers;
+		private System.IO.FileInfo[] Fichiers;
+		private System.IO.DirectoryInfo Dossier;
 		private Control hx;
 		[System.Runtime.InteropServices.DllImport("shell32", EntryPoint="FindExecutableA", ExactSpelling=true, SetLastError=true, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
 		private static extern long FindExecutable([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref string lpFile, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref string lpDirectory, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref string sResult);

@@ -1165,7 +1165,7 @@ namespace IDFiles
                 Fichiers = info.GetFiles("*", SearchOption.AllDirectories);
                 Dossier = info;
                 TailleTotale = 0;
-                foreach (FileInfo fichier in (FileInfo[])Fichiers)
+                foreach (FileInfo fichier in Fichiers)
                 {
                     TailleTotale += fichier.Length;
                     if (!ListBox2.Items.Contains(fichier.FullName))
@@ -1174,8 +1174,8 @@ namespace IDFiles
                     }
                 }
                 ITalk_LinkLabel9.Text = info.FullName;
-                ITalk_Label41.Text = ((DirectoryInfo[])Dossiers).Length + " sous-dossiers";
-                ITalk_Label40.Text = ((FileInfo[])Fichiers).Length + " fichiers";
+                ITalk_Label41.Text = Dossiers.Length + " sous-dossiers";
+                ITalk_Label40.Text = Fichiers.Length + " fichiers";
                 ITalk_Label39.Text = "Taille totale : " + TailleTexte(TailleTotale);
             }
             catch (Exception ex)
@@ -1430,7 +1430,7 @@ namespace IDFiles
 
         private void ITalk_LinkLabel9_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Ouvrir(((DirectoryInfo)Dossier).FullName);
+            Ouvrir(Dossier.FullName);
         }
 
         private void TextBox1_Click(object sender, EventArgs e)
